@@ -102,6 +102,10 @@ namespace RiskRating.Tests
         [Fact]
         public void OnlyStillCheckedItemsReachTheRequest()
         {
+            Assert.Null(RequestXml().Element("ReputationClassification"));
+
+            Check("reputationClassificationCheck", 0, true);
+            Check("reputationClassificationCheck", 1, true);
             Check("tagcheckedComboBox1", 1, true);
             Check("tagcheckedComboBox1", 2, true);
             Assert.Equal("STR (2), Section 28 (3)", Get<CheckedComboBox>("tagcheckedComboBox1").Text);
@@ -110,6 +114,7 @@ namespace RiskRating.Tests
             var request = RequestXml();
             Assert.Equal(new[] { "3" }, request.Element("Tags").Elements().Select(e => (string)e.Element("Tag")));
             Assert.Equal("Section 28 (3)", Get<CheckedComboBox>("tagcheckedComboBox1").Text);
+            Assert.Equal(new[] { "TW01", "TW02" }, request.Element("ReputationClassification").Elements().Select(e => (string)e.Element("Classification")));
             Assert.Null(request.Element("Segments"));
         }
 
@@ -147,14 +152,14 @@ namespace RiskRating.Tests
         public void InvalidForTestingPickComesBackFailedWithTheServicesCode()
         {
             FillConnection(ServiceFixture.Token);
-            Get<ComboBox>("gender").SelectedValue = "IFT";
+            Check("reputationClassificationCheck", 2, true);
 
             Get<Button>("encryptRequest").PerformClick();
 
             var response = JObject.Parse(Get<RichTextBox>("responseReceivedText").Text);
             Assert.Equal((int)RequestStatusEnum.Failed, (int)response["RequestStatus"]);
-            Assert.Equal("INVALID_GENDER", (string)response["RequestRejectionCode"]);
-            Assert.Equal("Gender holds a value that is invalid", (string)response["RequestRejectionDescription"]);
+            Assert.Equal("INVALID_REPUTATIONCLASSIFICATION", (string)response["RequestRejectionCode"]);
+            Assert.Equal("ReputationClassification holds a value that is invalid", (string)response["RequestRejectionDescription"]);
             Assert.Equal("", Get<Label>("RiskL").Text);
             Assert.False(Get<Button>("downloadButton").Enabled);
         }

@@ -537,6 +537,7 @@ namespace LanviTixRiskRating
             requestData.AdverseMediaClassification = selectAdverseMediaClassification.Count > 0 ? selectAdverseMediaClassification : null;
             requestData.RegAMLSpecialCategoryDetails = seletRegAMLSpecialCategoryDetail.Count > 0 ? seletRegAMLSpecialCategoryDetail : null;
             requestData.PEPClassification= selectedPepclassifications.Count > 0 ? selectedPepclassifications : null;
+            requestData.ReputationClassification = selectedReputationClassifications.Count > 0 ? selectedReputationClassifications : null;
             requestData.SpecificRisk = selectedSpecificRisk.Count > 0 ? selectedSpecificRisk : null;
             requestData.ParentCompany = ParentCompany.Text;
             return requestData;
@@ -684,8 +685,7 @@ namespace LanviTixRiskRating
         }
 
         /// <summary>
-        /// Same toggle rule as tag_ItemCheck. selectedReputationClassifications is filled here but
-        /// generateRequestModel copies no field from it.
+        /// Same toggle rule as tag_ItemCheck, keyed on ReputationClassificationDetail.Classification.
         /// </summary>
         void reputationClassification_ItemCheck(object sender, ItemCheckEventArgs e)
         {
