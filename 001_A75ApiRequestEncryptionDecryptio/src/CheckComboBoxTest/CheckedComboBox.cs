@@ -12,13 +12,11 @@ namespace CheckComboBoxTest
     public class CheckedComboBox : ComboBox
     {
         private readonly CheckedListBox checkedList = new CheckedListBox { BorderStyle = BorderStyle.None, IntegralHeight = false };
-        private readonly ToolStripControlHost listHost;
         private readonly ToolStripDropDown dropDown = new ToolStripDropDown { Padding = Padding.Empty };
 
         public CheckedComboBox()
         {
-            listHost = new ToolStripControlHost(checkedList) { Margin = Padding.Empty, Padding = Padding.Empty };
-            dropDown.Items.Add(listHost);
+            dropDown.Items.Add(new ToolStripControlHost(checkedList) { Margin = Padding.Empty, Padding = Padding.Empty });
             checkedList.ItemCheck += CheckedList_ItemCheck;
         }
 
