@@ -42,6 +42,7 @@ namespace CheckComboBoxTest
         {
             base.OnDropDown(e);
             BeginInvoke(new Action(() => DroppedDown = false));
+            checkedList.Font = Font;
             var rows = Math.Max(1, Math.Min(Items.Count, MaxDropDownItems));
             checkedList.Size = new Size(Width, checkedList.ItemHeight * rows + 4);
             dropDown.Show(this, 0, Height);
