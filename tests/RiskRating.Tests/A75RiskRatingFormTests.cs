@@ -165,12 +165,19 @@ namespace RiskRating.Tests
         }
 
         [Fact]
-        public void SendWithoutTokenShowsTheErrorAndSendsNothing()
+        public void SendWithoutTokenOrWithTextAsIncomeShowsTheErrorAndSendsNothing()
         {
             FillConnection("");
 
             Assert.Equal("Exception in A75Request", CloseMessageBox(() => Get<Button>("encryptRequest").PerformClick()));
             Assert.Same(Get<TabPage>("tabPage1"), Get<TabControl>("tabControl1").SelectedTab);
+
+            FillConnection(ServiceFixture.Token);
+            Get<TextBox>("exactIncomText").Text = "abc";
+
+            Assert.Equal("Exception in A75Request", CloseMessageBox(() => Get<Button>("encryptRequest").PerformClick()));
+            Assert.Same(Get<TabPage>("tabPage1"), Get<TabControl>("tabControl1").SelectedTab);
+            Assert.False(Get<bool>("isEncryptButton"));
         }
     }
 }

@@ -555,13 +555,13 @@ namespace LanviTixRiskRating
             if (this.ValidateChildren(ValidationConstraints.Enabled))
             {
                 var encryptedRequestModel = new A75RiskRatingEncryptedRequestModel();
-                // The request model is built from the current control state before the try block
-                // below. A non-numeric Exact Income or Networth, or a non-integer Minor or Adverse
-                // Media code, throws here rather than inside the try.
-                A75RequestData requestData = generateRequestModel();
 
                 try
                 {
+                    // The request model is built from the current control state. A non-numeric
+                    // Exact Income or Networth, or a non-integer Minor or Adverse Media code,
+                    // throws into the catch below and shows the error instead of sending.
+                    A75RequestData requestData = generateRequestModel();
                     // Both key files are read on every send from the paths in the text boxes. A
                     // missing or empty path throws into the catch below and shows the error
                     // instead of sending.
