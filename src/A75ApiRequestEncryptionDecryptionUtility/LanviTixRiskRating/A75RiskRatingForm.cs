@@ -9,7 +9,6 @@ using System.Linq;
 using System.Windows.Forms;
 using LanviTixRiskRating.Models;
 using ZALVINIA.LanviTix.SDK.RiskRating.Models.MIBEVO.ClientModel;
-using ZALVINIA.LanviTix.SDK.RiskRating.Models.MIBEVO.SDK;
 using ApiModels = A75ApiRequestEncryptionDecryptionUtility.Models;
 
 namespace LanviTixRiskRating
@@ -271,8 +270,7 @@ namespace LanviTixRiskRating
             // source list.
             foreach (var item in tags)
             {
-                var cCBoxItems = new CheckComboBoxTest.CCBoxItem(item.DisplayName, item.Code);
-                tagcheckedComboBox1.Items.Add(cCBoxItems);
+                tagcheckedComboBox1.Items.Add(new CheckComboBoxTest.CCBoxItem(item.DisplayName, item.Code));
             }
             // The checked-combo setup is repeated for every multi-select below: at most 10 rows
             // shown before scrolling, and checked entries joined with ", " in the text.
@@ -284,8 +282,7 @@ namespace LanviTixRiskRating
 
             foreach (var item in segments)
             {
-                var cCBoxItems = new CheckComboBoxTest.CCBoxItem(item.DisplayName, item.Code);
-                SegmentcheckedComboBox1.Items.Add(cCBoxItems);
+                SegmentcheckedComboBox1.Items.Add(new CheckComboBoxTest.CCBoxItem(item.DisplayName, item.Code));
             }
             SegmentcheckedComboBox1.MaxDropDownItems = 10;
             SegmentcheckedComboBox1.DisplayMember = "Name";
@@ -295,8 +292,7 @@ namespace LanviTixRiskRating
 
             foreach (var item in pepclassifications)
             {
-                var cCBoxItems = new CheckComboBoxTest.CCBoxItem(item.DisplayName, item.Code);
-                pepClassificationcheckedComboBox1.Items.Add(cCBoxItems);
+                pepClassificationcheckedComboBox1.Items.Add(new CheckComboBoxTest.CCBoxItem(item.DisplayName, item.Code));
             }
             pepClassificationcheckedComboBox1.MaxDropDownItems = 10;
             pepClassificationcheckedComboBox1.DisplayMember = "Name";
@@ -306,8 +302,7 @@ namespace LanviTixRiskRating
 
             foreach (var item in reputationClassifications)
             {
-                var cCBoxItems = new CheckComboBoxTest.CCBoxItem(item.DisplayName, item.Code);
-                reputationClassificationCheck.Items.Add(cCBoxItems);
+                reputationClassificationCheck.Items.Add(new CheckComboBoxTest.CCBoxItem(item.DisplayName, item.Code));
             }
             reputationClassificationCheck.MaxDropDownItems = 10;
             reputationClassificationCheck.DisplayMember = "Name";
@@ -317,8 +312,7 @@ namespace LanviTixRiskRating
 
             foreach (var item in productSegments)
             {
-                var cCBoxItems = new CheckComboBoxTest.CCBoxItem(item.DisplayName, item.Code);
-                productSegmentCheck.Items.Add(cCBoxItems);
+                productSegmentCheck.Items.Add(new CheckComboBoxTest.CCBoxItem(item.DisplayName, item.Code));
             }
             productSegmentCheck.MaxDropDownItems = 10;
             productSegmentCheck.DisplayMember = "Name";
@@ -327,8 +321,7 @@ namespace LanviTixRiskRating
             productSegmentCheck.ValueSeparator = ", ";
             foreach (var item in citizenshipList)
             {
-                var cCBoxItems = new CheckComboBoxTest.CCBoxItem(item.DisplayName, item.Code);
-                citizenshipCheck.Items.Add(cCBoxItems);
+                citizenshipCheck.Items.Add(new CheckComboBoxTest.CCBoxItem(item.DisplayName, item.Code));
             }
             citizenshipCheck.MaxDropDownItems = 10;
             citizenshipCheck.DisplayMember = "Name";
@@ -338,8 +331,7 @@ namespace LanviTixRiskRating
 
             foreach (var item in countryOfOperationList)
             {
-                var cCBoxItems = new CheckComboBoxTest.CCBoxItem(item.DisplayName, item.Code);
-                countryOfOperationCheck.Items.Add(cCBoxItems);
+                countryOfOperationCheck.Items.Add(new CheckComboBoxTest.CCBoxItem(item.DisplayName, item.Code));
             }
             countryOfOperationCheck.MaxDropDownItems = 10;
             countryOfOperationCheck.DisplayMember = "Name";
@@ -349,8 +341,7 @@ namespace LanviTixRiskRating
 
             foreach (var item in nationalityList)
             {
-                var cCBoxItems = new CheckComboBoxTest.CCBoxItem(item.DisplayName, item.Code);
-                nationalityCheck.Items.Add(cCBoxItems);
+                nationalityCheck.Items.Add(new CheckComboBoxTest.CCBoxItem(item.DisplayName, item.Code));
             }
             nationalityCheck.MaxDropDownItems = 10;
             nationalityCheck.DisplayMember = "Name";
@@ -360,8 +351,7 @@ namespace LanviTixRiskRating
 
             foreach (var item in natureOfBusinesses)
             {
-                var cCBoxItems = new CheckComboBoxTest.CCBoxItem(item.DisplayName, item.Code);
-                natureOfBusinessCheck.Items.Add(cCBoxItems);
+                natureOfBusinessCheck.Items.Add(new CheckComboBoxTest.CCBoxItem(item.DisplayName, item.Code));
             }
             natureOfBusinessCheck.MaxDropDownItems = 10;
             natureOfBusinessCheck.DisplayMember = "Name";
@@ -371,8 +361,7 @@ namespace LanviTixRiskRating
 
             foreach (var item in adverseMediaClassificationList)
             {
-                var cCBoxItems = new CheckComboBoxTest.CCBoxItem(item.DisplayName, item.Code);
-                adverseMediaClassificationCheck.Items.Add(cCBoxItems);
+                adverseMediaClassificationCheck.Items.Add(new CheckComboBoxTest.CCBoxItem(item.DisplayName, item.Code));
             }
             adverseMediaClassificationCheck.MaxDropDownItems = 10;
             adverseMediaClassificationCheck.DisplayMember = "Name";
@@ -382,8 +371,7 @@ namespace LanviTixRiskRating
 
             foreach (var item in regAMLSpecialCategoryDetailList)
             {
-                var cCBoxItems = new CheckComboBoxTest.CCBoxItem(item.DisplayName, item.Code);
-                regAMLSpecialCategoryDetailCheck.Items.Add(cCBoxItems);
+                regAMLSpecialCategoryDetailCheck.Items.Add(new CheckComboBoxTest.CCBoxItem(item.DisplayName, item.Code));
             }
             regAMLSpecialCategoryDetailCheck.MaxDropDownItems = 10;
             regAMLSpecialCategoryDetailCheck.DisplayMember = "Name";
@@ -392,8 +380,7 @@ namespace LanviTixRiskRating
             regAMLSpecialCategoryDetailCheck.ValueSeparator = ", ";
             foreach (var item in commonDataBinder.GetSpecificRisk())
             {
-                var cCBoxItems = new CheckComboBoxTest.CCBoxItem(item.DisplayName, item.Code);
-                specificRiskCkdComboBox.Items.Add(cCBoxItems);
+                specificRiskCkdComboBox.Items.Add(new CheckComboBoxTest.CCBoxItem(item.DisplayName, item.Code));
             }
             specificRiskCkdComboBox.MaxDropDownItems = 10;
             specificRiskCkdComboBox.DisplayMember = "Name";
@@ -460,7 +447,7 @@ namespace LanviTixRiskRating
             // is not an integer string throws FormatException.
             requestData.Minor = minor.SelectedValue != null? Convert.ToInt32(minor.SelectedValue.ToString()): (int?)null;
             requestData.Listed = listed.SelectedValue != null ? listed.SelectedValue.ToString() : "";
-            requestData.Links = linksText.Text!=null ? linksText.Text.ToString() : "";
+            requestData.Links = linksText.Text!=null ? linksText.Text : "";
             requestData.Industry = industry.SelectedValue != null ? industry.SelectedValue.ToString() : "";
             requestData.IncomeRange = incomeRange.SelectedValue != null? incomeRange.SelectedValue.ToString():"";
             requestData.IncomeCurrency = incomeCurrency.SelectedValue != null? incomeCurrency.SelectedValue.ToString() : "";
@@ -472,7 +459,7 @@ namespace LanviTixRiskRating
             requestData.IncomeDescription = incomeDescriptionText.Text;
             // Same rule as ExactIncome: empty text gives null, other text must parse as a decimal
             // in the current culture.
-            requestData.Networth = string.IsNullOrEmpty(networthText.Text.ToString())?(decimal?) null: Convert.ToDecimal(networthText.Text.ToString());
+            requestData.Networth = string.IsNullOrEmpty(networthText.Text)?(decimal?) null: Convert.ToDecimal(networthText.Text);
             requestData.NetworthCurrency = networthCurrency.SelectedValue != null ? networthCurrency.SelectedValue.ToString() : "";
             requestData.NetworthEffectiveDate = netWorthEffectiveDateText.Text;
             requestData.PEP = PEP.SelectedValue != null ? PEP.SelectedValue.ToString() : "";
@@ -554,8 +541,6 @@ namespace LanviTixRiskRating
             // Nothing is sent unless every enabled child control passes its Validating event.
             if (this.ValidateChildren(ValidationConstraints.Enabled))
             {
-                var encryptedRequestModel = new A75RiskRatingEncryptedRequestModel();
-
                 try
                 {
                     // The request model is built from the current control state. A non-numeric
@@ -571,7 +556,6 @@ namespace LanviTixRiskRating
                     // reported before a missing token.
                     if (string.IsNullOrEmpty(tokenText.Text))
                         throw new ApplicationException("Please Enter Api Token");
-                    encryptedRequestModel.ApiToken = tokenText.Text;
                     // The client model receives the token, both key byte arrays, the request data,
                     // the private key password and the target URL. Signing, encryption and the
                     // HTTP call all happen inside A75WebClient.Execute.
